@@ -10,7 +10,7 @@ namespace Utils.MyExtensions
  public static string ToSomethingElse(this string input)
         {
         
-            return input.PadLeft(10);
+            return input.PadLeft(10, '0');
         }
 
  public static Boolean IsNullOrEmpty2(this string input)

@@ -50,11 +50,56 @@ namespace UtilsTests
         public void IsNullOrEmptyTest()
         {
             string input = string.Empty;
+            bool expected = true;
+            bool actual;
+            actual = JunkExtensions.IsNullOrEmpty2(input);
+            Assert.AreEqual(expected, actual);
+        }
+
+        /// <summary>
+        ///A test for IsNullOrEmpty2 of text
+        ///</summary>
+        [TestMethod()]
+        public void IsNullOrEmptyTextTest()
+        {
+            string input = "abc123";
             bool expected = false;
             bool actual;
             actual = JunkExtensions.IsNullOrEmpty2(input);
             Assert.AreEqual(expected, actual);
-            Assert.Inconclusive("Verify the correctness of this test method.");
+        }
+
+        /// <summary>
+        ///A test for IsSomething
+        ///</summary>
+        [TestMethod()]
+        public void IsSomethingTest()
+        {
+            string input = "abc123";
+            bool expected = true;
+            bool actual;
+            actual = JunkExtensions.IsSomething(input);
+            Assert.AreEqual(expected, actual);
+        }
+
+        /// <summary>
+        ///A test for the program's start, Main, whose string is null
+        ///</summary>
+        [TestMethod()]
+        public void MainTest()
+        {
+            System.IO.TextWriter original = System.Console.Out;
+            System.IO.StringWriter output = new System.IO.StringWriter();
+            System.Console.SetOut(output);
+            try
+            {
+                typeof(JunkExtensions).Assembly.EntryPoint.Invoke(null, null);
+            }
+            finally
+            {
+                System.Console.SetOut(original);
+            }
+            Assert.AreEqual(string.Empty, output.ToString());
         }
     }
 }
